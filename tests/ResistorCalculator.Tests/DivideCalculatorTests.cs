@@ -10,7 +10,8 @@ namespace ResistorCalculator.Tests {
         private const string Below = "R1 = 0.24\tR2 = 1.3\tVout = 2.9615 V\t误差 = -1.282%";
         private const string Above = "R1 = 0.27\tR2 = 1.3\tVout = 3.0192 V\t误差 = +0.641%";
 
-        private static string[] Rows(double vout, double vref, StandardResistor.AccurEnum accur = StandardResistor.AccurEnum._5,
+        private static string[] Rows(double vout, double vref,
+                                     StandardResistor.AccurEnum accur = StandardResistor.AccurEnum._5,
                                      string confFixed = "Vref", string confComb = "仅单电阻",
                                      ConfFilterEnum confFilter = ConfFilterEnum.All) {
             string text = new DivideCalculator().Calculate(vout, vref, accur, confFixed, confComb, confFilter);

@@ -21,14 +21,13 @@ namespace ResistorCalculator.Models {
         /// </summary>
         private class Part {
             internal double Base;
-            internal double Factor;
             internal string Join;
 
-            internal double Value => Base * Factor;
+            internal double Value => Join == "+" ? Base * 2 : Join == "//" ? Base / 2 : Base;
             internal string Label => Join == null ? Show(Base) : Show(Base) + Join + Show(Base);
 
             internal Part Scale(double scale) {
-                return new Part { Base = Base * scale, Factor = Factor, Join = Join };
+                return new Part { Base = Base * scale, Join = Join };
             }
         }
 
@@ -43,8 +42,8 @@ namespace ResistorCalculator.Models {
             double ratio = vout / vref - 1;
             // 2 串/并 combines E24 values only: the panel forces 5% in that mode.
             Part[] parts = confComb == "2 串/并"
-                ? Parts(StandardResistor.E24, new[] { 1, 2, 0.5 }, new[] { null, "+", "//" })
-                : Parts(StandardResistor.Series(accur), new[] { 1.0 }, new string[] { null });
+                ? Parts(StandardResistor.E24, new[] { null, "+", "//" })
+                : Parts(StandardResistor.Series(accur), new string[] { null });
             var rows = from r2 in parts
                        from r1 in R1Near(parts, r2.Value * ratio)
                        let gain = 1 + r1.Value / r2.Value
@@ -63,10 +62,8 @@ namespace ResistorCalculator.Models {
             return string.Join("\r\n", lines);
         }
 
-        private static Part[] Parts(double[] series, double[] factors, string[] joins) {
-            return (from v in series
-                    from i in Enumerable.Range(0, factors.Length)
-                    select new Part { Base = v, Factor = factors[i], Join = joins[i] }).ToArray();
+        private static Part[] Parts(double[] series, string[] joins) {
+            return (from v in series from how in joins select new Part { Base = v, Join = how }).ToArray();
         }
 
         /// <summary>

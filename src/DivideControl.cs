@@ -67,8 +67,8 @@ namespace ResistorCalculator.Controls {
 
         /// <summary>
         /// double.Parse throws on empty or non-numeric text. Any exception raised during
-        /// calculation ends in the catch in Button_Divide_Calc_Click, leaving the result box as it
-        /// was.
+        /// calculation ends in the catch in Button_Divide_Calc_Click, which shows its message in the
+        /// result box.
         /// </summary>
         public double Vout => double.Parse(textBox_Divide_Vout.Text);
         public double Vref => double.Parse(textBox_Divide_Vref.Text);
@@ -178,7 +178,9 @@ namespace ResistorCalculator.Controls {
             try {
                 CalculateRequested?.Invoke(this, EventArgs.Empty);
                 textBox_Divide_result.ScrollToStart();
-            } catch (Exception) { }
+            } catch (Exception ex) {
+                textBox_Divide_result.Text = ex.Message;
+            }
         }
 
         private void Button_Divide_Help_Click(object sender, EventArgs e) {

@@ -77,11 +77,10 @@ namespace ResistorCalculator.Tests {
         }
 
         [Fact]
-        public void AnEmptyVoutLeavesTheResultAsItWas() {
+        public void AnEmptyVoutShowsWhyItIsNotCalculated() {
             Find<TextBox>("textBox_Divide_Vout").Text = "";
-            Find<TextBox>("textBox_Divide_result").Text = "earlier rows";
             Press(Keys.Return);
-            Assert.Equal("earlier rows", Result);
+            Assert.Equal(Assert.Throws<FormatException>(() => double.Parse("")).Message, Result);
         }
 
         [Fact]
